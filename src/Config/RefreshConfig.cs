@@ -120,7 +120,6 @@ namespace Talbeza.Src.Config
 			splitControl.Name = "splitControl";
 			splitControl.Size = new Size(120, 31);
 			splitControl.TabIndex = 2;
-			splitControl.TextAlign = HorizontalAlignment.Right;
 			// 
 			// intervalLabel
 			// 
@@ -142,7 +141,6 @@ namespace Talbeza.Src.Config
 			intervalControl.Name = "intervalControl";
 			intervalControl.Size = new Size(120, 31);
 			intervalControl.TabIndex = 4;
-			intervalControl.TextAlign = HorizontalAlignment.Right;
 			// 
 			// okButton
 			// 

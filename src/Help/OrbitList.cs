@@ -55,7 +55,7 @@ namespace Talbeza.Src.Help
 				Label label = new Label();
 				label.Font = new Font("ＭＳ ゴシック", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
 				label.Location = new Point(12 + 89 * i, 131);
-				label.Size = new Size(83, 12);
+				label.Size = new Size(83, 15);
 				label.Text = modeName[i];
 				label.TextAlign = ContentAlignment.MiddleCenter;
 				Controls.Add(label);

@@ -98,7 +98,7 @@ namespace Talbeza.Src.View
                 Label label = new Label();
                 label.Font = new Font("ＭＳ ゴシック", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(128)));
                 label.Location = new Point(12 + 89 * col, 32 + 37 * row);
-                label.Size = new Size(83, 12);
+                label.Size = new Size(83, 15);
                 label.Text = locateName[this.locateTable[loop, 0], this.locateTable[loop, 1],
                                         this.locateTable[loop, 2], this.locateTable[loop, 3]];
                 label.TextAlign = ContentAlignment.MiddleCenter;

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -23,7 +22,6 @@ namespace Talbeza.Src.Config
 		private NumericUpDown intervalControl;
 		private Button okButton;
 		private Button cancelButton;
-		private System.ComponentModel.IContainer components = null;
 
 		// コンストラクタ
 		public RefreshConfig(int splitValue, int intervalValue)
@@ -62,16 +60,6 @@ namespace Talbeza.Src.Config
 				splitControl.Value = splitValue;
 				intervalControl.Value = intervalValue;
 			}
-		}
-
-		// リソース解放処理
-		protected override void Dispose(bool disposing)
-		{
-			if (disposing && (components != null))
-			{
-				components.Dispose();
-			}
-			base.Dispose(disposing);
 		}
 
 		// フォームデザイナ作成コード

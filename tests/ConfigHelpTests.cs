@@ -11,8 +11,9 @@ namespace Talbeza.Tests
     {
         static void Enter(RefreshConfig config, int split, int interval, string button)
         {
-            ((NumericUpDown)Ui.Get(config, "splitControl")).Value = split;
-            ((NumericUpDown)Ui.Get(config, "intervalControl")).Value = interval;
+            // typed into the boxes, not yet committed to Value
+            ((NumericUpDown)Ui.Get(config, "splitControl")).Text = split.ToString();
+            ((NumericUpDown)Ui.Get(config, "intervalControl")).Text = interval.ToString();
             ((Button)Ui.Get(config, button)).PerformClick();
         }
 
@@ -38,7 +39,7 @@ namespace Talbeza.Tests
                 {
                     NumericUpDown split = (NumericUpDown)Ui.Get(config, "splitControl");
                     NumericUpDown interval = (NumericUpDown)Ui.Get(config, "intervalControl");
-                    shown = new[] { split.Value, interval.Value, split.Minimum, interval.Minimum };
+                    shown = new[] { decimal.Parse(split.Text), decimal.Parse(interval.Text), split.Minimum, interval.Minimum };
                     config.Close();
                 });
                 Ui.Menu(view, "showRefreshConfig");

@@ -56,9 +56,9 @@ namespace Talbeza.Src.Config
 			}
 			else
 			{
-				// 入力値を元に戻す
-				splitControl.Value = splitValue;
-				intervalControl.Value = intervalValue;
+				// 入力値を元に戻す(入力途中の文字も置き換える)
+				splitControl.Text = splitValue.ToString();
+				intervalControl.Text = intervalValue.ToString();
 			}
 		}
 

@@ -9,10 +9,11 @@ namespace Talbeza.Tests
 {
     public class ConfigHelpTests
     {
-        static void Enter(RefreshConfig config, int split, int interval, string button)
+        static void Enter(RefreshConfig config, int? split, int interval, string button)
         {
             // typed into the boxes, not yet committed to Value
-            ((NumericUpDown)Ui.Get(config, "splitControl")).Text = split.ToString();
+            if (split != null)
+                ((NumericUpDown)Ui.Get(config, "splitControl")).Text = split.ToString();
             ((NumericUpDown)Ui.Get(config, "intervalControl")).Text = interval.ToString();
             ((Button)Ui.Get(config, button)).PerformClick();
         }
@@ -23,27 +24,36 @@ namespace Talbeza.Tests
             using (MainView view = new MainView())
             {
                 view.Show();
-                Ui.WhenShown<RefreshConfig>(config => Enter(config, 4, 1000, "okButton"));
+                // cancel round: 9 committed to Value (as leaving the box does), 70 only typed
+                Ui.WhenShown<RefreshConfig>(config =>
+                {
+                    NumericUpDown split = (NumericUpDown)Ui.Get(config, "splitControl");
+                    split.Text = "9";
+                    Assert.Equal(9, split.Value);
+                    Enter(config, null, 70, "cancelButton");
+                });
                 Ui.Menu(view, "showRefreshConfig");
-                Assert.Equal(4, view.SplitValue);
-                Assert.Equal(1000, ((Timer)Ui.Get(view, "refreshTimer")).Interval);
+                Assert.Equal(32, view.SplitValue);
+                Assert.Equal(500, ((Timer)Ui.Get(view, "refreshTimer")).Interval);
 
-                Ui.WhenShown<RefreshConfig>(config => Enter(config, 9, 70, "cancelButton"));
-                Ui.Menu(view, "showRefreshConfig");
-                Assert.Equal(4, view.SplitValue);
-                Assert.Equal(1000, ((Timer)Ui.Get(view, "refreshTimer")).Interval);
-
-                // the dialog shows the applied values again, and its inputs take no value below 1
+                // the dialog shows the values in force, its inputs take no value below 1, and OK keeps them
                 decimal[] shown = null;
                 Ui.WhenShown<RefreshConfig>(config =>
                 {
                     NumericUpDown split = (NumericUpDown)Ui.Get(config, "splitControl");
                     NumericUpDown interval = (NumericUpDown)Ui.Get(config, "intervalControl");
                     shown = new[] { decimal.Parse(split.Text), decimal.Parse(interval.Text), split.Minimum, interval.Minimum };
-                    config.Close();
+                    ((Button)Ui.Get(config, "okButton")).PerformClick();
                 });
                 Ui.Menu(view, "showRefreshConfig");
-                Assert.Equal(new decimal[] { 4, 1000, 1, 1 }, shown);
+                Assert.Equal(new decimal[] { 32, 500, 1, 1 }, shown);
+                Assert.Equal(32, view.SplitValue);
+                Assert.Equal(500, ((Timer)Ui.Get(view, "refreshTimer")).Interval);
+
+                Ui.WhenShown<RefreshConfig>(config => Enter(config, 4, 1000, "okButton"));
+                Ui.Menu(view, "showRefreshConfig");
+                Assert.Equal(4, view.SplitValue);
+                Assert.Equal(1000, ((Timer)Ui.Get(view, "refreshTimer")).Interval);
                 view.Close();
             }
         }

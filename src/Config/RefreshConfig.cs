@@ -56,8 +56,10 @@ namespace Talbeza.Src.Config
 			}
 			else
 			{
-				// 入力値を元に戻す(入力途中の文字も置き換える)
+				// 入力値を元に戻す(確定済みの値も入力途中の文字も置き換える)
+				splitControl.Value = splitValue;
 				splitControl.Text = splitValue.ToString();
+				intervalControl.Value = intervalValue;
 				intervalControl.Text = intervalValue.ToString();
 			}
 		}

@@ -454,10 +454,10 @@ namespace Talbeza.Src
         protected override bool ProcessKeyPreview(ref Message m)
         {
             #region キー入力受け付け
-            // Only key-down messages go through here: 0x0100 is WM_KEYDOWN and 0x0104 is
-            // WM_SYSKEYDOWN. While the rotator reports InputLock, keys pass straight to the base
-            // handler and nothing rotates.
-            if ((m.Msg == 0x0100 || m.Msg == 0x0104) && !rotator.InputLock)//KeyDown
+            // Only WM_KEYDOWN (0x0100) goes through here; WM_SYSKEYDOWN, a key pressed with Alt
+            // such as the menu letters F, C and H, turns nothing. While the rotator reports
+            // InputLock, keys pass straight to the base handler and nothing rotates.
+            if (m.Msg == 0x0100 && !rotator.InputLock)//KeyDown
             {
                 // The refresh timer is paused for the whole rotation so its Tick redraw cannot run
                 // between the animation steps. It is turned back on after Rotate returns.

@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 using Talbeza.Src;
 using Talbeza.Src.Table;
@@ -54,6 +55,11 @@ namespace Talbeza.Tests
 
                 Ui.Key(view, Keys.A);
                 Ui.Key(view, Keys.Z);
+                AssertAtStart(view);
+
+                // Alt+F opens the ファイル menu and turns nothing
+                Message alt = Message.Create(view.Handle, 0x0104, (IntPtr)Keys.F, IntPtr.Zero);
+                view.KeyAccept(ref alt);
                 AssertAtStart(view);
             }
         }

@@ -40,13 +40,17 @@ namespace Talbeza.Tests
                 view.RefreshScreen();
                 Assert.Equal("θ：0　φ：0　ｒ：4", view.CameraList[2].Text);
 
+                string shownRadius = null;
                 Ui.WhenShown<CameraConfig>(config =>
                 {
+                    shownRadius = ((TextBox)Ui.Get(config, "radiusView")).Text;
                     ((TrackBar)Ui.Get(config, "thetaControl")).Value = 100;
                     Ui.Call(config, "thetaControl_Scroll", config, EventArgs.Empty);
                     config.Close();
                 });
                 Ui.Menu(view, "showCameraConfig");
+                // the dialog opens at the distance the cameras are at
+                Assert.Equal("4", shownRadius);
                 Assert.All(view.CameraList, camera => Assert.StartsWith("θ：100　", camera.Text));
                 view.Close();
             }

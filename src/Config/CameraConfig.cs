@@ -246,7 +246,7 @@ namespace Talbeza.Src.Config
 			radiusControl.SmallChange = 5;
 			radiusControl.TabIndex = 7;
 			radiusControl.TickFrequency = 2;
-			radiusControl.Value = 8;
+			radiusControl.Value = 4;
 			radiusControl.Scroll += new EventHandler(radiusControl_Scroll);
 			// 
 			// radiusLabel

@@ -5,9 +5,9 @@ using Talbeza.Src.DirectXCtrl.Tool;
 namespace Talbeza.Src.DirectXCtrl.Cube
 {
 	/// <summary>
-	/// Face cells are read with the second state index fixed at 2. X varies the third index, Y the
+	/// Face cells are read with the second state index fixed at 0. X varies the third index, Y the
 	/// fourth and Z the first, each pair using 0 and 2 with the rest at 1. For example, FX reads
-	/// [1,2,0,1] and RX reads [1,2,2,1].
+	/// [1,0,0,1] and RX reads [1,0,2,1].
 	/// </summary>
 	internal class XFrontCube : CubeSurface
 	{

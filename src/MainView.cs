@@ -462,49 +462,48 @@ namespace Talbeza.Src
                 // The refresh timer is paused for the whole rotation so its Tick redraw cannot run
                 // between the animation steps. It is turned back on after Rotate returns.
                 this.timerEnable = false;
-                IntPtr keyMsg = m.WParam;
-                switch (keyMsg.ToInt32())
+                switch ((Keys)m.WParam.ToInt32())
                 {
-                    case (Int32)System.Windows.Forms.Keys.Enter:
+                    case Keys.Enter:
                         this.hideDirectionSettingChange();
                         break;
-                    case (Int32)System.Windows.Forms.Keys.Space:
+                    case Keys.Space:
                         Rotator.Reset = true;
                         break;
-                    case (Int32)System.Windows.Forms.Keys.A:
+                    case Keys.A:
                         Rotator.rotateXY(true);
                         break;
-                    case (Int32)System.Windows.Forms.Keys.Z:
+                    case Keys.Z:
                         Rotator.rotateXY(false);
                         break;
-                    case (Int32)System.Windows.Forms.Keys.S:
+                    case Keys.S:
                         Rotator.rotateYZ(true);
                         break;
-                    case (Int32)System.Windows.Forms.Keys.X:
+                    case Keys.X:
                         Rotator.rotateYZ(false);
                         break;
-                    case (Int32)System.Windows.Forms.Keys.D:
+                    case Keys.D:
                         Rotator.rotateZX(true);
                         break;
-                    case (Int32)System.Windows.Forms.Keys.C:
+                    case Keys.C:
                         Rotator.rotateZX(false);
                         break;
-                    case (Int32)System.Windows.Forms.Keys.F:
+                    case Keys.F:
                         Rotator.rotateZW(true);
                         break;
-                    case (Int32)System.Windows.Forms.Keys.V:
+                    case Keys.V:
                         Rotator.rotateZW(false);
                         break;
-                    case (Int32)System.Windows.Forms.Keys.G:
+                    case Keys.G:
                         Rotator.rotateWX(true);
                         break;
-                    case (Int32)System.Windows.Forms.Keys.B:
+                    case Keys.B:
                         Rotator.rotateWX(false);
                         break;
-                    case (Int32)System.Windows.Forms.Keys.H:
+                    case Keys.H:
                         Rotator.rotateYW(true);
                         break;
-                    case (Int32)System.Windows.Forms.Keys.N:
+                    case Keys.N:
                         Rotator.rotateYW(false);
                         break;
                 }

@@ -160,7 +160,7 @@ namespace Talbeza.Src.DirectXCtrl.Cube
         protected override void CreateDirectionLine()
         {
             // W軸表
-            CreateDirectionLine((int)0xff0000, (int)0x00ff00, (int)0x0000ff);
+            CreateDirectionLine(0xff0000, 0x00ff00, 0x0000ff);
         }
     }
 }

@@ -159,7 +159,7 @@ namespace Talbeza.Src.DirectXCtrl.Cube
         protected override void CreateDirectionLine()
         {
             // Y軸裏
-            CreateDirectionLine( (int)0x0000ff, (int)0xffffff, (int)0xff0000 );
+            CreateDirectionLine(0x0000ff, 0xffffff, 0xff0000);
         }
     }
 }

@@ -164,7 +164,7 @@ namespace Talbeza.Src.DirectXCtrl.Cube
         protected override void CreateDirectionLine()
         {
             // Z軸表
-            CreateDirectionLine( (int)0xffffff, (int)0xff0000, (int)0x00ff00 );
+            CreateDirectionLine(0xffffff, 0xff0000, 0x00ff00);
         }
     }
 }

@@ -47,7 +47,7 @@ namespace Talbeza.Src
         private int splitValue = 32;
 
         /// <summary>描画形式(0:固定形　　1:射影　　2:0値断面　　3:単位長断面　　4:追尾)</summary>
-        private int drowMode = 0;
+        private int drawMode = 0;
 
         #region ビュー
 
@@ -369,7 +369,7 @@ namespace Talbeza.Src
         {
             // The selected index is used as the drawing mode directly, so the order of the combo
             // box items must match the mode numbers 0 to 4.
-            this.drowMode = this.hideDirectionSetting.SelectedIndex;
+            this.drawMode = this.hideDirectionSetting.SelectedIndex;
         }
 
 
@@ -424,10 +424,10 @@ namespace Talbeza.Src
             // the same value, so the two stay equal.
             set
             {
-                this.drowMode = value;
+                this.drawMode = value;
                 this.hideDirectionSetting.SelectedIndex = value;
             }
-            get { return this.drowMode; }
+            get { return this.drawMode; }
         }
 
 

@@ -9,7 +9,7 @@ namespace Talbeza.Src.Rotate
         /// <summary>
         /// This float constant rounds to single precision, so step angles carry float accuracy.
         /// </summary>
-        private const float PI = 3.141592653589793238462643383279502f;
+        private const float PI = (float)System.Math.PI;
         private float xy = 0;
         private float yz = 0;
         private float zx = 0;
@@ -262,12 +262,10 @@ namespace Talbeza.Src.Rotate
             this.yw = 0;//YW回転値
 
             //クォータニオン値を初期化
-            this.qRotW = Microsoft.DirectX.Quaternion.RotationYawPitchRoll(0, 0, 0);
-            // RotationYawPitchRoll with all zeros gives the identity quaternion, the same value
-            // the fields start with.
-            this.qRotX = Microsoft.DirectX.Quaternion.RotationYawPitchRoll(0, 0, 0);
-            this.qRotY = Microsoft.DirectX.Quaternion.RotationYawPitchRoll(0, 0, 0);
-            this.qRotZ = Microsoft.DirectX.Quaternion.RotationYawPitchRoll(0, 0, 0);
+            this.qRotW = Microsoft.DirectX.Quaternion.Identity;
+            this.qRotX = Microsoft.DirectX.Quaternion.Identity;
+            this.qRotY = Microsoft.DirectX.Quaternion.Identity;
+            this.qRotZ = Microsoft.DirectX.Quaternion.Identity;
 
             this.reset = false;//Resetのフラグを初期化
             // Clearing the lock lets the next rotate call take input again; the rotate methods

@@ -18,7 +18,7 @@ namespace Talbeza.Src.Rotate
         private float yw = 0;
 
         /// <summary>
-        /// Set from outside through Reset and read and cleared only in Rotate.
+        /// Set from outside through Reset, read in Rotate, and cleared by Rotate and Clear.
         /// </summary>
         private bool reset = false;
         /// <summary>

@@ -127,8 +127,8 @@ namespace Talbeza.Src.DirectXCtrl.Cube
 		public override void SetScaleRotate(string rotateDirection, bool plusSign)
 		{
 			// XY maps to the X slide and keeps the sign. ZX maps to Y and WX to Z, and both invert
-			// it. An unknown plane still sets slideRotateFlg. Flags are only set here, never
-			// cleared.
+			// it. An unknown plane still sets slideRotateFlg. Flags are set here and cleared by
+			// InitColorStorage.
 			switch (rotateDirection)
 			{
 				case "XY":

@@ -128,8 +128,8 @@ namespace Talbeza.Src.DirectXCtrl.Cube
 		public override void SetScaleRotate(string rotateDirection, bool plusSign)
 		{
 			// YZ maps to the X slide, YW to Y and XY to Z. Only XY keeps the sign; the other two
-			// invert it. An unknown plane still sets slideRotateFlg. Flags are only set here,
-			// never cleared.
+			// invert it. An unknown plane still sets slideRotateFlg. Flags are set here and
+			// cleared by InitColorStorage.
 			switch (rotateDirection)
 			{
 				case "YZ":

@@ -15,7 +15,7 @@ namespace Talbeza.Src.DirectXCtrl.Cube
         protected override void RotateCube()
         {
             // The world transform takes the shared Z-axis quaternion, so the Z front and Z rear
-            // cells turn together under the same drag.
+            // cells turn together.
             device.SetTransform(TransformType.World, Matrix.RotationQuaternion(mainView.Rotator.QRotZ));
         }
 
